@@ -1,0 +1,357 @@
+namespace WhisperUI.Platform_XamlTypeInfo
+{
+    using global::System;
+    using global::System.Reflection;
+    using global::Microsoft.UI.Xaml;
+    using global::Microsoft.UI.Xaml.Controls;
+    using global::Microsoft.UI.Xaml.Data;
+    using global::Microsoft.UI.Xaml.Markup;
+
+    internal partial class XamlTypeInfoProvider
+    {
+        private int LookupTypeIndexByName(string typeName)
+        {
+            if (_typeNameTable == null)
+            {
+                InitTypeTables();
+            }
+
+            for (int i=0; i<_typeNameTable.Length; i++)
+            {
+                if(string.CompareOrdinal(_typeNameTable[i], typeName) == 0)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        private int LookupTypeIndexByType(Type type)
+        {
+            if (_typeTable == null)
+            {
+                InitTypeTables();
+            }
+
+            for (int i=0; i<_typeTable.Length; i++)
+            {
+                if(type == _typeTable[i])
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+        private object Activate_0_XamlControlsResources() => new global::Microsoft.UI.Xaml.Controls.XamlControlsResources();
+        private object Activate_4_FuncConverter() => new global::FuncConverter();
+        private object Activate_6_AnimatedIcon() => new global::Microsoft.UI.Xaml.Controls.AnimatedIcon();
+        private object Activate_12_ProgressBar() => new global::Microsoft.UI.Xaml.Controls.ProgressBar();
+        private object Activate_15_SplitButton() => new global::Microsoft.UI.Xaml.Controls.SplitButton();
+        private object Activate_19_TranslateExtension() => new global::TranslateExtension();
+        private object Activate_21_AppMakerPage() => new global::AppMakerPage();
+        private object Activate_24_BoolToBrushConverter() => new global::BoolToBrushConverter();
+        private object Activate_26_NPStatusBarControl() => new global::NPStatusBarControl();
+        private object Activate_27_Base64DecodeEncodePage() => new global::Base64DecodeEncodePage();
+        private object Activate_28_AsyncTextBlockControl() => new global::AsyncTextBlockControl();
+        private object Activate_29_ItemsRepeater() => new global::Microsoft.UI.Xaml.Controls.ItemsRepeater();
+        private object Activate_33_ItemCollectionTransitionProvider() => new global::Microsoft.UI.Xaml.Controls.ItemCollectionTransitionProvider();
+        private object Activate_35_StackLayout() => new global::Microsoft.UI.Xaml.Controls.StackLayout();
+        private object Activate_36_VirtualizingLayout() => new global::Microsoft.UI.Xaml.Controls.VirtualizingLayout();
+        private object Activate_41_ChatImageBubble2Control() => new global::ChatImageBubble2Control();
+        private object Activate_42_MessageItem() => new global::MessageItem();
+        private object Activate_43_IDGroupDataTemplateSelector() => new global::IDGroupDataTemplateSelector();
+        private object Activate_46_ConversationStyleControl() => new global::ConversationStyleControl();
+        private object Activate_47_QuestionsPresetsControl() => new global::QuestionsPresetsControl();
+        private object Activate_48_Llama2LogoControl() => new global::Llama2LogoControl();
+        private object Activate_49_ProgressRing() => new global::Microsoft.UI.Xaml.Controls.ProgressRing();
+        private object Activate_52_ChatLlamaPage() => new global::ChatLlamaPage();
+        private object Activate_53_ChatPage() => new global::ChatPage();
+        private object Activate_54_ChatBubbleControl() => new global::ChatBubbleControl();
+        private object Activate_55_RelativeProgressBar() => new global::ParallaxGalleryControl.RelativeProgressBar();
+        private object Activate_58_ChatPDFPage() => new global::ChatPDFPage();
+        private object Activate_59_GPTStatusBarControl() => new global::GPTStatusBarControl();
+        private object Activate_60_UniformGridLayout() => new global::Microsoft.UI.Xaml.Controls.UniformGridLayout();
+        private object Activate_64_HeaderTile() => new global::HeaderTile();
+        private object Activate_65_InfoBadge() => new global::Microsoft.UI.Xaml.Controls.InfoBadge();
+        private object Activate_66_InfoBadgeTemplateSettings() => new global::Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings();
+        private object Activate_67_HrefTile() => new global::HrefTile();
+        private object Activate_69_GPTModelsPage() => new global::GPTModelsPage();
+        private object Activate_70_NavigationCapsule() => new global::ParallaxGalleryControl.NavigationCapsule();
+        private object Activate_71_ObservableCollection() => new global::System.Collections.ObjectModel.ObservableCollection<global::bosxixi.Toolkit14.MenuItem>();
+        private object Activate_72_Collection() => new global::System.Collections.ObjectModel.Collection<global::bosxixi.Toolkit14.MenuItem>();
+        private object Activate_73_MenuItem() => new global::bosxixi.Toolkit14.MenuItem();
+        private object Activate_76_GPTShellPage() => new global::GPTShellPage();
+        private object Activate_78_ReportAIControl() => new global::ReportAIControl();
+        private object Activate_79_LLaVAChatPage() => new global::LLaVAChatPage();
+        private object Activate_80_ConvertCasePage() => new global::ConvertCasePage();
+        private object Activate_81_DLAddNewPage() => new global::TPlayer.Views.DLAddNewPage();
+        private object Activate_82_IDGroupDataTemplateSelector() => new global::WhisperUI.Apps.Downloader.IDGroupDataTemplateSelector();
+        private object Activate_83_DLItemControl() => new global::TPlayer.Controls.DLItemControl();
+        private object Activate_85_DLHomePage() => new global::TPlayer.Views.DLHomePage();
+        private object Activate_86_ProgressBarBits() => new global::ParallaxGalleryControl.ProgressBarBits();
+        private object Activate_87_ByteToColorConverter() => new global::ByteToColorConverter();
+        private object Activate_89_GlyphConverter() => new global::GlyphConverter();
+        private object Activate_90_DLItemFileControl() => new global::TPlayer.Controls.DLItemFileControl();
+        private object Activate_92_DLItemDetailPage() => new global::TPlayer.Views.DLItemDetailPage();
+        private object Activate_93_DLItemsPage() => new global::TPlayer.Views.DLItemsPage();
+        private object Activate_94_DLNewPage() => new global::TPlayer.Views.DLNewPage();
+        private object Activate_95_DLSettingsPage() => new global::DLSettingsPage();
+        private object Activate_96_LogoLeftTopControl() => new global::LogoLeftTopControl();
+        private object Activate_97_DLStatusBarControl() => new global::DLStatusBarControl();
+        private object Activate_98_DLShellPage() => new global::DLShellPage();
+        private object Activate_99_ImageIcon() => new global::Microsoft.UI.Xaml.Controls.ImageIcon();
+        private object Activate_101_FloatWindow() => new global::FloatWindow();
+        private object Activate_103_PodcastExplorePage() => new global::TPlayer.Views.PodcastExplorePage();
+        private object Activate_104_FRPUIPage() => new global::TPlayer.Views.FRPUIPage();
+        private object Activate_105_NotepadPage() => new global::NotepadPage();
+        private object Activate_106_NullToVisiblityConverter() => new global::PasswordHello.NullToVisiblityConverter();
+        private object Activate_107_NullToBoolConverter() => new global::PasswordHello.NullToBoolConverter();
+        private object Activate_108_PasswordConverter() => new global::PasswordHello.PasswordConverter();
+        private object Activate_109_DeviceFamilyTrigger() => new global::PasswordHello.DeviceFamilyTrigger();
+        private object Activate_111_PassMainPage() => new global::PassMainPage();
+        private object Activate_113_PinPage() => new global::PinPage();
+        private object Activate_114_TimeSpanTimeSpanDoubleValueConverter() => new global::TimeSpanTimeSpanDoubleValueConverter();
+        private object Activate_115_LogoModelControl() => new global::LogoModelControl();
+        private object Activate_116_BatchPhotoFacePage() => new global::BatchPhotoFacePage();
+        private object Activate_117_BatchPhotoPage() => new global::BatchPhotoPage();
+        private object Activate_118_FaceClonePage() => new global::FaceClonePage();
+        private object Activate_119_FaceFusionPage() => new global::FaceFusionPage();
+        private object Activate_120_FaceFusionWebPage() => new global::FaceFusionWebPage();
+        private object Activate_121_LogoLeftTopLargeControl() => new global::LogoLeftTopLargeControl();
+        private object Activate_122_FaceSwapPage() => new global::FaceSwapPage();
+        private object Activate_123_ChatImageBubbleControl() => new global::ChatImageBubbleControl();
+        private object Activate_124_PhotoMakerPage() => new global::PhotoMakerPage();
+        private object Activate_125_VideoMakerPage() => new global::VideoMakerPage();
+        private object Activate_126_Expander() => new global::Microsoft.UI.Xaml.Controls.Expander();
+        private object Activate_129_ModelStyleControl() => new global::ModelStyleControl();
+        private object Activate_130_FasterWhisperPage() => new global::FasterWhisperPage();
+        private object Activate_131_NssmControl() => new global::NssmControl();
+        private object Activate_132_TimeSpanToDoubleConverter() => new global::TimeSpanToDoubleConverter();
+        private object Activate_133_FloatToDoubleConverter() => new global::FloatToDoubleConverter();
+        private object Activate_134_VideoPlayerPage() => new global::VideoPlayerPage();
+        private object Activate_135_MainWindow() => new global::MainWindow();
+        private object Activate_136_VideoEffectConfiguration() => new global::FFmpegInteropX.VideoEffectConfiguration();
+        private object Activate_137_MediaSourceConfig() => new global::FFmpegInteropX.MediaSourceConfig();
+        private object Activate_138_YoutubePage() => new global::WhisperUI.Apps.Downloader.YoutubePage();
+        private object Activate_139_BuyProControl() => new global::BuyProControl();
+        private object Activate_140_CodeEditorControl() => new global::CodeEditorControl();
+        private object Activate_142_HomePageHeaderImage() => new global::HomePageHeaderImage();
+        private object Activate_143_TaskbarIcon() => new global::H.NotifyIcon.TaskbarIcon();
+        private object Activate_154_AddWordPage() => new global::AddWordPage();
+        private object Activate_155_RadioButtons() => new global::Microsoft.UI.Xaml.Controls.RadioButtons();
+        private object Activate_157_AIOCRPage() => new global::AIOCRPage();
+        private object Activate_158_AIImageQnAPage() => new global::AIImageQnAPage();
+        private object Activate_159_AIFFmpegPage() => new global::AIFFmpegPage();
+        private object Activate_161_ViewModelBase() => new global::bosxixi.Toolkit14.ViewModelBase();
+        private object Activate_162_ThemeColorViewModel() => new global::ThemeColorViewModel();
+        private object Activate_163_HelloWorldPage() => new global::HelloWorldPage();
+        private object Activate_164_AIPowerShellPage() => new global::AIPowerShellPage();
+        private object Activate_165_AIAskTubePage() => new global::AIAskTubePage();
+        private object Activate_167_AIDOCXQnAPage() => new global::AIDOCXQnAPage();
+        private object Activate_170_AIXLSXQnAPage() => new global::AIXLSXQnAPage();
+        private object Activate_173_AIPPTXQnAPage() => new global::AIPPTXQnAPage();
+        private object Activate_176_AIPDFQnAPage() => new global::AIPDFQnAPage();
+        private object Activate_179_AITextTranslatorPage() => new global::AITextTranslatorPage();
+        private object Activate_180_AIPDFGeneratorPage() => new global::AIPDFGeneratorPage();
+        private object Activate_181_AIDOCXGeneratorPage() => new global::AIDOCXGeneratorPage();
+        private object Activate_182_AIXLSXGeneratorPage() => new global::AIXLSXGeneratorPage();
+        private object Activate_183_AIPPTXGeneratorPage() => new global::AIPPTXGeneratorPage();
+        private object Activate_185_AICurrencyPage() => new global::AICurrencyPage();
+        private object Activate_186_CurrencySelectionDialog() => new global::CurrencySelectionDialog();
+        private object Activate_188_CurrencySelectionDialogViewModel() => new global::CurrencySelectionDialogViewModel();
+        private object Activate_189_AppSelectionPage() => new global::AppSelectionPage();
+        private object Activate_190_Aria2NgPage() => new global::Aria2NgPage();
+        private object Activate_191_TimelineBlocksControl() => new global::TimelineBlocksControl();
+        private object Activate_192_ObservableCollection() => new global::System.Collections.ObjectModel.ObservableCollection<global::TTSMessageBlock>();
+        private object Activate_193_Collection() => new global::System.Collections.ObjectModel.Collection<global::TTSMessageBlock>();
+        private object Activate_194_TTSMessageBlock() => new global::TTSMessageBlock();
+        private object Activate_200_TTSProject() => new global::TTSProject();
+        private object Activate_201_ChatTTSPage() => new global::ChatTTSPage();
+        private object Activate_202_SmallHeaderTile() => new global::SmallHeaderTile();
+        private object Activate_203_DictationPage() => new global::DictationPage();
+        private object Activate_204_EditorPage() => new global::EditorPage();
+        private object Activate_205_FasterSpeakerPage() => new global::FasterSpeakerPage();
+        private object Activate_206_FasterTTSPage() => new global::FasterTTSPage();
+        private object Activate_207_HeicConversionPage() => new global::HeicConversionPage();
+        private object Activate_208_HeicHomePage() => new global::HeicHomePage();
+        private object Activate_209_HeicShellPage() => new global::HeicShellPage();
+        private object Activate_210_MessageBarControl() => new global::MessageBarControl();
+        private object Activate_211_HTTPPage() => new global::HTTPPage();
+        private object Activate_212_ImageUpscalerPage() => new global::ImageUpscalerPage();
+        private object Activate_213_ImagineItPage() => new global::ImagineItPage();
+        private object Activate_214_AITinyBananaPage() => new global::AITinyBananaPage();
+        private object Activate_215_AIVideoCreatorPage() => new global::AIVideoCreatorPage();
+        private object Activate_216_AIPhotoOpsPage() => new global::AIPhotoOpsPage();
+        private object Activate_217_SQLDatabaseExporterPage() => new global::SQLDatabaseExporterPage();
+        private object Activate_218_SQLExporterConnectionSettingsDialog() => new global::SQLExporterConnectionSettingsDialog();
+        private object Activate_219_EmailExporterPage() => new global::EmailExporterPage();
+        private object Activate_220_EmailConnectionSettingsDialog() => new global::EmailConnectionSettingsDialog();
+        private object Activate_221_AISQLQueryBuilderPage() => new global::AISQLQueryBuilderPage();
+        private object Activate_222_SQLConnectionSettingsDialog() => new global::SQLConnectionSettingsDialog();
+        private object Activate_223_ImmerseWindow() => new global::ImmerseWindow();
+        private object Activate_224_BooleanToVisiblityConverter() => new global::BooleanToVisiblityConverter();
+        private object Activate_225_BoolToBrushIWConverter() => new global::BoolToBrushIWConverter();
+        private object Activate_226_BoolReverveConverter() => new global::BoolReverveConverter();
+        private object Activate_227_PositiveConverter() => new global::PositiveConverter();
+        private object Activate_228_CountListConverter() => new global::CountListConverter();
+        private object Activate_229_ExampleConverter() => new global::ExampleConverter();
+        private object Activate_230_ColorConverter() => new global::ColorConverter();
+        private object Activate_231_NullToVisiblityXConverter() => new global::NullToVisiblityXConverter();
+        private object Activate_232_OneStringToVisiblityConverter() => new global::OneStringToVisiblityConverter();
+        private object Activate_233_IWMainPage() => new global::IWMainPage();
+        private object Activate_234_WordDetails() => new global::WordDetails();
+        private object Activate_235_Word() => new global::Word();
+        private object Activate_236_LearningPage() => new global::LearningPage();
+        private object Activate_237_ListItemSelectorControl() => new global::ListItemSelectorControl();
+        private object Activate_238_FastTTSItem() => new global::FastTTSItem();
+        private object Activate_239_LiveDictationPage() => new global::LiveDictationPage();
+        private object Activate_240_LiveHomePage() => new global::LiveHomePage();
+        private object Activate_241_MagnetIOPage() => new global::MagnetIOPage();
+        private object Activate_242_LogoControl() => new global::LogoControl();
+        private object Activate_243_FuncConverter() => new global::ParallaxGalleryControl.FuncConverter();
+        private object Activate_244_GenericJSON2Control() => new global::ParallaxGalleryControl.GenericJSON2Control();
+        private object Activate_245_JObject() => new global::Newtonsoft.Json.Linq.JObject();
+        private object Activate_249_GenericJSONControl() => new global::ParallaxGalleryControl.GenericJSONControl();
+        private object Activate_250_MediaSessionControl() => new global::ParallaxGalleryControl.MediaSessionControl();
+        private object Activate_252_ParallaxGallery() => new global::ParallaxGalleryControl.ParallaxGallery();
+        private object Activate_255_SampleControl() => new global::ParallaxGalleryControl.SampleControl();
+        private object Activate_267_List() => new global::System.Collections.Generic.List<global::bosxixi.Toolkit14.SetttingsGroup.Item>();
+        private object Activate_268_AdvanceMenu() => new global::bosxixi.Toolkit14.AdvanceMenu();
+        private object Activate_270_SetttingsGroup() => new global::bosxixi.Toolkit14.SetttingsGroup();
+        private object Activate_272_Dictionary() => new global::System.Collections.Generic.Dictionary<string, string>();
+        private object Activate_273_SettingsGridViewController() => new global::ParallaxGalleryControl.SettingsGridViewController();
+        private object Activate_280_SettingsViewController() => new global::ParallaxGalleryControl.SettingsViewController();
+        private object Activate_282_ScaleConverter() => new global::ParallaxGalleryControl.ScaleConverter();
+        private object Activate_283_SelectedTextColorConverter() => new global::ParallaxGalleryControl.SelectedTextColorConverter();
+        private object Activate_284_TabViewControl() => new global::ParallaxGalleryControl.TabViewControl();
+        private object Activate_285_ObservableCollection() => new global::System.Collections.ObjectModel.ObservableCollection<global::ParallaxGalleryControl.TabViewItem>();
+        private object Activate_286_Collection() => new global::System.Collections.ObjectModel.Collection<global::ParallaxGalleryControl.TabViewItem>();
+        private object Activate_287_TabViewItem() => new global::ParallaxGalleryControl.TabViewItem();
+        private object Activate_293_BlankPage() => new global::BlankPage();
+        private object Activate_294_BlurSheetControl() => new global::BlurSheetControl();
+        private object Activate_295_ObservableCollection() => new global::System.Collections.ObjectModel.ObservableCollection<global::MoviesFinder.SelectionItem>();
+        private object Activate_296_Collection() => new global::System.Collections.ObjectModel.Collection<global::MoviesFinder.SelectionItem>();
+        private object Activate_297_SelectionItem() => new global::MoviesFinder.SelectionItem();
+        private object Activate_299_CastingControl() => new global::CastingControl();
+        private object Activate_301_ContinueControl() => new global::ContinueControl();
+        private object Activate_305_TeachingTip() => new global::Microsoft.UI.Xaml.Controls.TeachingTip();
+        private object Activate_310_TeachingTipTemplateSettings() => new global::Microsoft.UI.Xaml.Controls.TeachingTipTemplateSettings();
+        private object Activate_314_CollectionItem() => new global::bosxixi.Toolkit14.CollectionItem();
+        private object Activate_315_MovieBasicToRatingsConverter() => new global::MovieBasicToRatingsConverter();
+        private object Activate_316_CoverControl() => new global::CoverControl();
+        private object Activate_319_CoverPicControl() => new global::CoverPicControl();
+        private object Activate_320_CoverProductionControl() => new global::CoverProductionControl();
+        private object Activate_321_CollectionPlaylist() => new global::MoviesFinder.CollectionPlaylist();
+        private object Activate_322_DialogControl() => new global::DialogControl();
+        private object Activate_323_DocumentPage() => new global::DocumentPage();
+        private object Activate_328_DroidRootPage() => new global::DroidRootPage();
+        private object Activate_329_DropdownControl() => new global::DropdownControl();
+        private object Activate_330_ProgressRingControl() => new global::ProgressRingControl();
+        private object Activate_331_EditProfilesPage() => new global::EditProfilesPage();
+        private object Activate_332_EpisodeControl() => new global::EpisodeControl();
+        private object Activate_333_EpisodeItem() => new global::bosxixi.Toolkit14.EpisodeItem();
+        private object Activate_334_ExploreAvatarPage() => new global::ExploreAvatarPage();
+        private object Activate_335_ExploreByTypeControl() => new global::ExploreByTypeControl();
+        private object Activate_336_FlipPictureControl() => new global::FlipPictureControl();
+        private object Activate_337_GenreControl() => new global::GenreControl();
+        private object Activate_338_IdValue() => new global::bosxixi.Toolkit14.IdValue();
+        private object Activate_342_PlaylistSpotlight() => new global::bosxixi.Toolkit14.PlaylistSpotlight();
+        private object Activate_343_HeaderdHListControl() => new global::HeaderdHListControl();
+        private object Activate_347_ConcurrentQueue() => new global::System.Collections.Concurrent.ConcurrentQueue<global::MoviesFinder.IItem>();
+        private object Activate_348_ObservableCollection() => new global::System.Collections.ObjectModel.ObservableCollection<global::MoviesFinder.IItem>();
+        private object Activate_349_Collection() => new global::System.Collections.ObjectModel.Collection<global::MoviesFinder.IItem>();
+        private object Activate_351_AssistantMaxChatPage() => new global::AssistantMaxChatPage();
+        private object Activate_352_Llama2ChatPage() => new global::Llama2ChatPage();
+        private object Activate_353_LoginPage() => new global::LoginPage();
+        private object Activate_354_LogoToolControl() => new global::LogoToolControl();
+        private object Activate_355_MediaInfoPagePage() => new global::MediaInfoPagePage();
+        private object Activate_356_MediaInfoSrtPage() => new global::MediaInfoSrtPage();
+        private object Activate_357_MediaPlayerFFControl() => new global::MediaPlayerFFControl();
+        private object Activate_358_MegaZoomPage() => new global::MegaZoomPage();
+        private object Activate_359_MembershipControl() => new global::MembershipControl();
+        private object Activate_360_Membership() => new global::bosxixi.Toolkit14.Membership();
+        private object Activate_361_MessageBarPage() => new global::MessageBarPage();
+        private object Activate_362_ModelsPage() => new global::ModelsPage();
+        private object Activate_363_NullToVisiblityConverter() => new global::NullToVisiblityConverter();
+        private object Activate_364_IMDbMetaStringToTextBlockConverter() => new global::IMDbMetaStringToTextBlockConverter();
+        private object Activate_365_IMDbToRatingsConverter() => new global::IMDbToRatingsConverter();
+        private object Activate_366_SplitToLinesConverter() => new global::SplitToLinesConverter();
+        private object Activate_367_BoolToGlyphConverter() => new global::BoolToGlyphConverter();
+        private object Activate_368_MovieSpecControl() => new global::MovieSpecControl();
+        private object Activate_369_TitleSpecs() => new global::bosxixi.Toolkit14.TitleSpecs();
+        private object Activate_370_MovieDetailPage() => new global::MovieDetailPage();
+        private object Activate_371_ObservableCollection() => new global::System.Collections.ObjectModel.ObservableCollection<global::bosxixi.ScorpioPlayer.Core.IMDb.Crew>();
+        private object Activate_372_Collection() => new global::System.Collections.ObjectModel.Collection<global::bosxixi.ScorpioPlayer.Core.IMDb.Crew>();
+        private object Activate_373_Crew() => new global::bosxixi.ScorpioPlayer.Core.IMDb.Crew();
+        private object Activate_374_TMDbPerson() => new global::bosxixi.ScorpioPlayer.Core.IMDb.TMDbPerson();
+        private object Activate_375_TheFile() => new global::bosxixi.Toolkit14.TheFile();
+        private object Activate_376_MultiplePickerControl() => new global::MultiplePickerControl();
+        private object Activate_377_NetworkPage() => new global::NetworkPage();
+        private object Activate_379_ProfileItem() => new global::MoviesFinder.ProfileItem();
+        private object Activate_380_NewProjectControl() => new global::NewProjectControl();
+        private object Activate_381_NoDataControl() => new global::NoDataControl();
+        private object Activate_382_PathsControl() => new global::PathsControl();
+        private object Activate_383_PDFConvertDialog() => new global::WhisperUI.Apps.PDFConverter.PDFConvertDialog();
+        private object Activate_386_PDFHomePage() => new global::PDFHomePage();
+        private object Activate_387_PersonPage() => new global::PersonPage();
+        private object Activate_388_PhoneStorageControl() => new global::PhoneStorageControl();
+        private object Activate_390_PlaylistSwitherControl() => new global::PlaylistSwitherControl();
+        private object Activate_394_ProfileEditPage() => new global::ProfileEditPage();
+        private object Activate_395_QuestionsPresetTile() => new global::QuestionsPresetTile();
+        private object Activate_396_RAGReferencesControl() => new global::RAGReferencesControl();
+        private object Activate_397_List() => new global::System.Collections.Generic.List<global::PDFAnalyzer.VectorDB.TextChunk>();
+        private object Activate_399_SourceDocument() => new global::PDFAnalyzer.VectorDB.SourceDocument();
+        private object Activate_402_AcrylicBrush() => new global::Microsoft.UI.Xaml.Media.AcrylicBrush();
+        private object Activate_405_RootPage() => new global::RootPage();
+        private object Activate_406_SettingsPage() => new global::SettingsPage();
+        private object Activate_407_SettingsSMSPage() => new global::SettingsSMSPage();
+        private object Activate_408_ShellIWPage() => new global::ShellIWPage();
+        private object Activate_409_ShellMainPage() => new global::ShellMainPage();
+        private object Activate_410_ShellPage() => new global::ShellPage();
+        private object Activate_411_NavigationView() => new global::Microsoft.UI.Xaml.Controls.NavigationView();
+        private object Activate_420_NavigationViewTemplateSettings() => new global::Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings();
+        private object Activate_421_NavigationViewItem() => new global::Microsoft.UI.Xaml.Controls.NavigationViewItem();
+        private object Activate_423_ShellPSPage() => new global::ShellPSPage();
+        private object Activate_424_SkeletonHomeControl() => new global::SkeletonHomeControl();
+        private object Activate_425_SoftDeckButtonControl() => new global::SoftDeckButtonControl();
+        private object Activate_426_SoftDeckIconPickerControl() => new global::SoftDeckIconPickerControl();
+        private object Activate_427_DropDownButton() => new global::Microsoft.UI.Xaml.Controls.DropDownButton();
+        private object Activate_428_ColorPicker() => new global::Microsoft.UI.Xaml.Controls.ColorPicker();
+        private object Activate_432_SoftDeckPage() => new global::SoftDeckPage();
+        private object Activate_433_SoftDeckPluginCloseControl() => new global::SoftDeckPluginCloseControl();
+        private object Activate_434_SoftDeckPluginOpenControl() => new global::SoftDeckPluginOpenControl();
+        private object Activate_435_SoftDeckPluginPowershellControl() => new global::SoftDeckPluginPowershellControl();
+        private object Activate_436_SoftDeckPluginWebsiteControl() => new global::SoftDeckPluginWebsiteControl();
+        private object Activate_437_SpotlightControl() => new global::SpotlightControl();
+        private object Activate_438_StableDiffusionPage() => new global::StableDiffusionPage();
+        private object Activate_439_SubhubPage() => new global::TPlayer.Views.SubhubPage();
+        private object Activate_440_SubscriptionPage() => new global::SubscriptionPage();
+        private object Activate_441_SubtitleGeneratorPage() => new global::SubtitleGeneratorPage();
+        private object Activate_442_TCPIPPage() => new global::TCPIPPage();
+        private object Activate_443_TheContentDialog() => new global::TheContentDialog();
+        private object Activate_444_TimeSpanDouble() => new global::TimeSpanDouble();
+        private object Activate_445_TimeSpanTick() => new global::TimeSpanTick();
+        private object Activate_446_ZStackLayout() => new global::ZStackLayout();
+        private object Activate_447_NonVirtualizingLayout() => new global::Microsoft.UI.Xaml.Controls.NonVirtualizingLayout();
+        private object Activate_448_TranscribePage() => new global::TranscribePage();
+        private object Activate_449_TranslateGPTPage() => new global::TranslateGPTPage();
+        private object Activate_450_TranslatePage() => new global::TranslatePage();
+        private object Activate_451_UTCNowPage() => new global::UTCNowPage();
+        private object Activate_452_DownloadStationForSynologyPage() => new global::DownloadStationForSynologyPage();
+        private object Activate_453_NumberBox() => new global::Microsoft.UI.Xaml.Controls.NumberBox();
+        private object Activate_459_TSQLFormatterPage() => new global::WhisperUI.Views.TSQLFormatterPage();
+        private object Activate_460_TSQLFormatterPageViewModel() => new global::WhisperUI.Views.TSQLFormatterPageViewModel();
+        private object Activate_461_TranslateProPage() => new global::TranslateProPage();
+        private object Activate_462_TTSBlockControl() => new global::TTSBlockControl();
+        private object Activate_463_TTSCreateVoiceControl() => new global::TTSCreateVoiceControl();
+        private object Activate_464_TTSHomePage() => new global::TTSHomePage();
+        private object Activate_465_TTSShellPage() => new global::TTSShellPage();
+        private object Activate_466_TTSSpeakerPage() => new global::TTSSpeakerPage();
+        private object Activate_467_TTSVoicePage() => new global::TTSVoicePage();
+        private object Activate_468_UINavigationPage() => new global::UINavigationPage();
+        private object Activate_469_UserPage() => new global::UserPage();
+        private object Activate_470_ObservableCollection() => new global::System.Collections.ObjectModel.ObservableCollection<global::UserPageMenu>();
+        private object Activate_471_Collection() => new global::System.Collections.ObjectModel.Collection<global::UserPageMenu>();
+        private object Activate_472_UserPageMenu() => new global::UserPageMenu();
+    }
+}
