@@ -1,5 +1,4 @@
 using dalnefen.Toolkit14;
-using CommunityToolkit.WinUI.UI.Controls.Input;
 using Microsoft.UI.Xaml;
 using Newtonsoft.Json;
 using System;

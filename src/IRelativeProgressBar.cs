@@ -1,0 +1,7 @@
+namespace WhisperUI;
+
+public interface IRelativeProgressBar
+{
+    void Start();
+    void Stop();
+}
