@@ -34,6 +34,8 @@ public sealed partial class AIVideoCreatorPage : Page
         VM.RelativeProgress = rbar;
         VM.SetMediaPlayerCallback = (mp =>
         {
+            // Uno hands the element's Source to a player it is given, so the element takes the player's first.
+            videoPlayer.Source = mp?.Source;
             videoPlayer.SetMediaPlayer(mp);
         });
 

@@ -21,7 +21,7 @@ namespace WhisperUI;
 [Singleton]
 public class AIVideoCreatorPageViewModel : ViewModelBase
 {
-    private const string API_ENDPOINT = "https://video-api.example/api/AIVideo/Generate";
+    private static readonly string API_ENDPOINT = AppGlobalSettings.VideoApiUrl + "/api/AIVideo/Generate";
     private const int DEFAULT_TIMEOUT_SECONDS = 900; // 15 minutes
 
     private readonly ICustomEvent customEvent;
@@ -82,6 +82,7 @@ public class AIVideoCreatorPageViewModel : ViewModelBase
     {
         this.customEvent = customEvent;
         UseLocalDispather = true;
+        PropertyChanged += (_, e) => { if (e.PropertyName is nameof(PromptText) or nameof(IsBusy)) RaisePropertyChanged(nameof(CanGenerate)); };
         InitCommands();
     }
 
@@ -231,7 +232,7 @@ public class AIVideoCreatorPageViewModel : ViewModelBase
                 IOC.RunAtUI(async () =>
                 {
                     var file = await StorageFile.GetFileFromPathAsync(tempVideoPath);
-                    var mediaSource = Windows.Media.Core.MediaSource.CreateFromStorageFile(file);
+                    var mediaSource = Windows.Media.Core.MediaSource.CreateFromUri(new Uri(file.Path));
                     if (_mediaPlayer == null)
                     {
                         _mediaPlayer = new Windows.Media.Playback.MediaPlayer();
