@@ -17,19 +17,36 @@ public class ClipTests(AppFixture app)
         var clip = await app.GenerateClip();
         var target = Path.Combine(Directory.CreateTempSubdirectory("saved_").FullName, "kite.mp4");
 
-        await app.OnUI(() => app.VM.SaveVideoCommand.Execute(null));
-        var dialog = "";
-        for (var tries = 0; dialog == "" && tries < 300; tries++)
+        // Opens the save dialog and answers it with the path, or cancels it where the path is null.
+        async Task AnswerSaveDialog(string path)
         {
-            await Task.Delay(100);
-            dialog = AppFixture.Run("xdotool", "search", "--onlyvisible", "--class", "xdg-desktop-portal-gtk").Split('\n')[0];
+            await app.OnUI(() => app.VM.SaveVideoCommand.Execute(null));
+            var dialog = "";
+            for (var tries = 0; dialog == "" && tries < 300; tries++)
+            {
+                await Task.Delay(100);
+                dialog = AppFixture.Run("xdotool", "search", "--onlyvisible", "--class", "xdg-desktop-portal-gtk").Split('\n')[0];
+            }
+            Assert.NotEqual("", dialog);
+            await Task.Delay(1000);
+            AppFixture.Run("xdotool", "windowfocus", "--sync", dialog);
+            if (path == null)
+            {
+                AppFixture.Run("xdotool", "key", "Escape");
+                return;
+            }
+            AppFixture.Run("xdotool", "key", "ctrl+a");
+            AppFixture.Run("xdotool", "type", path);
+            AppFixture.Run("xdotool", "key", "Return");
         }
-        Assert.NotEqual("", dialog);
-        await Task.Delay(1000);
-        AppFixture.Run("xdotool", "windowfocus", "--sync", dialog);
-        AppFixture.Run("xdotool", "key", "ctrl+a");
-        AppFixture.Run("xdotool", "type", target);
-        AppFixture.Run("xdotool", "key", "Return");
+
+        await AnswerSaveDialog(null);
+        await Task.Delay(2000);
+        Assert.Equal("", AppFixture.Run("xdotool", "search", "--onlyvisible", "--class", "xdg-desktop-portal-gtk"));
+        Assert.Null(await app.OnUI(() => app.OpenDialog()));
+        Assert.Equal((true, "Video generated successfully"), await app.OnUI(() => (app.VM.HasVideo, app.VM.StatusText)));
+
+        await AnswerSaveDialog(target);
 
         var (title, text) = await app.CloseDialog();
         Assert.Equal(("Done", "kite.mp4"), (title, text));
