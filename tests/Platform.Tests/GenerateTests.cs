@@ -1,4 +1,3 @@
-using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using System.Linq;
 using System.Threading.Tasks;
@@ -24,7 +23,7 @@ public class GenerateTests(AppFixture app)
     public async Task Generate_IsEnabledOnlyWhileThePromptIsNotBlank()
     {
         await app.UseApi();
-        var generate = await app.OnUI(() => Descendants(app.Page).OfType<Button>().Single(b => "Generate".Equals(b.Content)));
+        var generate = await app.OnUI(() => AppFixture.Descendants(app.Page).OfType<Button>().Single(b => "Generate".Equals(b.Content)));
 
         await app.OnUI(() => app.VM.PromptText = "   ");
         await app.WaitFor(() => !generate.IsEnabled);
@@ -71,18 +70,5 @@ public class GenerateTests(AppFixture app)
         Assert.Equal("Error", title);
         Assert.Contains(serverText, text);
         await app.WaitFor(() => !app.VM.IsBusy);
-    }
-
-    internal static System.Collections.Generic.IEnumerable<DependencyObject> Descendants(DependencyObject root)
-    {
-        for (var i = 0; i < Microsoft.UI.Xaml.Media.VisualTreeHelper.GetChildrenCount(root); i++)
-        {
-            var child = Microsoft.UI.Xaml.Media.VisualTreeHelper.GetChild(root, i);
-            yield return child;
-            foreach (var descendant in Descendants(child))
-            {
-                yield return descendant;
-            }
-        }
     }
 }

@@ -41,7 +41,7 @@ public class PageTests(AppFixture app)
             {
                 var dialog = app.OpenDialog();
                 ((TextBox)dialog.Content).Text = text;
-                var button = GenerateTests.Descendants(dialog).OfType<Button>().Single(b => b.Name == (send ? "PrimaryButton" : "CloseButton"));
+                var button = AppFixture.Descendants(dialog).OfType<Button>().Single(b => b.Name == (send ? "PrimaryButton" : "CloseButton"));
                 new ButtonAutomationPeer(button).Invoke();
             });
             await app.WaitFor(() => app.OpenDialog() == null);
@@ -58,7 +58,6 @@ public class PageTests(AppFixture app)
     public async Task Leaving_ThePageCancelsARunningGeneration()
     {
         await app.UseApi("Generation:DelaySeconds=60");
-        var page = app.Page;
         await app.OnUI(() =>
         {
             app.VM.PromptText = "a long voyage";
