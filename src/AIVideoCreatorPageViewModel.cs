@@ -217,7 +217,11 @@ public class AIVideoCreatorPageViewModel : ViewModelBase
             // video URL, otherwise the server's Error text, or a default message, is shown.
             if (result?.Success == true && !string.IsNullOrEmpty(result.VideoUrl))
             {
-                // Download the video
+                // Download the video; the token is only sent back to the API's own host
+                if (Uri.Compare(new Uri(result.VideoUrl), new Uri(API_ENDPOINT), UriComponents.SchemeAndServer, UriFormat.Unescaped, StringComparison.OrdinalIgnoreCase) != 0)
+                {
+                    httpClient.DefaultRequestHeaders.Authorization = null;
+                }
                 var videoData = await httpClient.GetByteArrayAsync(result.VideoUrl, _cancellationTokenSource.Token);
                 
                 // Save to temp folder
@@ -253,7 +257,7 @@ public class AIVideoCreatorPageViewModel : ViewModelBase
                 throw new Exception(result?.Error ?? "Video generation failed");
             }
         }
-        catch (OperationCanceledException)
+        catch (OperationCanceledException) when (_cancellationTokenSource.IsCancellationRequested)
         {
             StatusText = Extension.Translate("AIVideoCreator_Cancelled").IfEmptyUse("Generation cancelled");
             dict["Cancelled"] = "true";
@@ -349,6 +353,9 @@ public class AIVideoCreatorPageViewModel : ViewModelBase
         catch (Exception ex)
         {
             customEvent.TrackError(ex);
+            await WinUI3Helper.DisplayDialogAsync(GetXamlRootCallback.Invoke(),
+                Extension.Translate("AIVideoCreator_ErrorTitle"),
+                ex.Message);
         }
     }
 
