@@ -1,4 +1,7 @@
 using Microsoft.UI.Xaml.Controls;
+using System;
+using System.Net;
+using System.Net.Http;
 using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
@@ -17,6 +20,29 @@ public class GenerateTests(AppFixture app)
             "stream=width,height:format=duration", "-of", "csv=p=0", clip));
         Assert.True(await app.OnUI(() => app.VM.HasVideo));
         Assert.Equal("Video generated successfully", await app.OnUI(() => app.VM.StatusText));
+    }
+
+    [Fact]
+    public async Task Generate_FetchesAClipOnAnotherHostWithoutTheToken()
+    {
+        var port = AppFixture.FreePort();
+        using var otherHost = new HttpListener { Prefixes = { $"http://localhost:{port}/" } };
+        otherHost.Start();
+        // The other host hands on the stand-in's clip and tells what Authorization header it was sent.
+        var authorization = Task.Run(async () =>
+        {
+            var context = await otherHost.GetContextAsync();
+            using var http = new HttpClient();
+            var bytes = await http.GetByteArrayAsync(Environment.GetEnvironmentVariable("VIDEO_API_URL") + context.Request.Url.AbsolutePath);
+            await context.Response.OutputStream.WriteAsync(bytes);
+            context.Response.Close();
+            return context.Request.Headers["Authorization"];
+        });
+
+        var clip = await app.GenerateClip("5 seconds", "720p (HD)", $"Generation:VideoBaseUrl=http://localhost:{port}");
+
+        Assert.Null(await authorization);
+        Assert.Equal("1280,720", AppFixture.Run("ffprobe", "-v", "error", "-show_entries", "stream=width,height", "-of", "csv=p=0", clip));
     }
 
     [Fact]
