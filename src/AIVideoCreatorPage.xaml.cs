@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Windows.Devices.Enumeration;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using Microsoft.UI.Xaml.Controls;
 using Windows.Storage.Pickers;
 using System.Runtime.InteropServices.WindowsRuntime;
 

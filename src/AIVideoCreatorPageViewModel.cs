@@ -236,10 +236,10 @@ public class AIVideoCreatorPageViewModel : ViewModelBase
                 IOC.RunAtUI(async () =>
                 {
                     var file = await StorageFile.GetFileFromPathAsync(tempVideoPath);
-                    var mediaSource = Windows.Media.Core.MediaSource.CreateFromUri(new Uri(file.Path));
+                    var mediaSource = MediaSource.CreateFromUri(new Uri(file.Path));
                     if (_mediaPlayer == null)
                     {
-                        _mediaPlayer = new Windows.Media.Playback.MediaPlayer();
+                        _mediaPlayer = new MediaPlayer();
                     }
                     _mediaPlayer.Source = mediaSource;
                     SetMediaPlayerCallback?.Invoke(_mediaPlayer);
