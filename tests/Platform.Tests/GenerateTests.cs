@@ -1,9 +1,9 @@
 using Microsoft.UI.Xaml.Controls;
-using System;
 using System.Net;
 using System.Net.Http;
 using System.Linq;
 using System.Threading.Tasks;
+using WhisperUI;
 using Xunit;
 
 namespace Platform.Tests;
@@ -33,7 +33,7 @@ public class GenerateTests(AppFixture app)
         {
             var context = await otherHost.GetContextAsync();
             using var http = new HttpClient();
-            var bytes = await http.GetByteArrayAsync(Environment.GetEnvironmentVariable("VIDEO_API_URL") + context.Request.Url.AbsolutePath);
+            var bytes = await http.GetByteArrayAsync(AppGlobalSettings.VideoApiUrl + context.Request.Url.AbsolutePath);
             await context.Response.OutputStream.WriteAsync(bytes);
             context.Response.Close();
             return context.Request.Headers["Authorization"];
